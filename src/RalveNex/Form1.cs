@@ -850,10 +850,10 @@ namespace RalveNex
         {
             failaiComboBox.Items.Clear();
             failaiComboBox.Items.Add("-");
-            string[] files = Directory.GetFiles($"{AppDomain.CurrentDomain.BaseDirectory}\\Etiketes\\", "*.uglbl");
+            string[] files = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Etiketes"), "*.uglbl");
             foreach (string file in files)
             {
-                string fileWithExt = file.Substring(file.LastIndexOf("\\") + 1);
+                string fileWithExt = Path.GetFileName(file);
                 string fileWithoutExt = fileWithExt.Substring(0, fileWithExt.LastIndexOf("."));
                 failaiComboBox.Items.Add(fileWithoutExt);
             }
@@ -869,12 +869,12 @@ namespace RalveNex
             if (failaiComboBox.SelectedItem.ToString() != "-")
             {
                 string failas = failaiComboBox.SelectedItem.ToString() + ".uglbl";
-                string failoKelias = $"{AppDomain.CurrentDomain.BaseDirectory}\\Etiketes\\" + failas;
+                string failoKelias = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Etiketes", failas);
                 failasBeExt = Path.GetFileNameWithoutExtension(fileFullPathName);
 
                 if (File.Exists(failoKelias))
                 {
-                    filerw.Read(this, $"{AppDomain.CurrentDomain.BaseDirectory}\\Etiketes\\" + failas);
+                    filerw.Read(this, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Etiketes", failas));
                     fileFullPathName = failoKelias;
                     this.Text = "BraleVel - " + failas;
                     saugotiToolStripMenuItem.Enabled = true;
