@@ -53,7 +53,7 @@ namespace RalveNex
             File.WriteAllLines("barcodes.bin", barcodeList);
 
             this.rodytiBarkodus();
-            ((Button)form1.Controls["barkodaiFormTrigger"]).PerformClick();
+            this.InvokeOnClick(form1.Controls["barkodaiFormTrigger"], EventArgs.Empty);
         }
 
         private void barkodasTxtBox_KeyPress(object sender, KeyPressEventArgs e)

@@ -25,7 +25,7 @@ namespace BarcodeLib
                 Options = new EncodingOptions { Width = width, Height = height, Margin = 0, PureBarcode = !IncludeLabel },
                 Renderer = new BitmapRenderer { Foreground = foreColor, Background = backColor, TextFont = LabelFont }
             };
-            return writer.Write(data);
+            return new Bitmap(writer.Write(data));
         }
     }
 }
