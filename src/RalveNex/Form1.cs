@@ -52,7 +52,13 @@ namespace RalveNex
         {
             printDocument1.DefaultPageSettings.PaperSize = new PaperSize
                 ("custom", (int)newWidth, (int)newHeight);
-            DrawAll(e.Graphics);
+            // Mono's printer graphics place text wrongly: the label is drawn at 300 dpi and printed as one picture
+            Bitmap etikete = new Bitmap((int)newWidth * 3, (int)newHeight * 3);
+            etikete.SetResolution(100, 100);
+            Graphics g = Graphics.FromImage(etikete);
+            g.ScaleTransform(3, 3);
+            DrawAll(g);
+            e.Graphics.DrawImage(etikete, 0, 0, newWidth, newHeight);
         }
 
         private void DrawAll(Graphics g)
