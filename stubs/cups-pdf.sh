@@ -8,6 +8,6 @@ if ! dpkg -s cups printer-driver-cups-pdf >/dev/null 2>&1; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q cups printer-driver-cups-pdf
 fi
 pgrep -x cupsd >/dev/null || cupsd
-for i in $(seq 1 30); do lpstat -r >/dev/null 2>&1 && break; sleep 1; done
+for i in $(seq 1 30); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
 lpadmin -p Etiketes -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 lpadmin -d Etiketes
