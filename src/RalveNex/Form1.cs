@@ -407,7 +407,9 @@ namespace RalveNex
                 ppvDialog.Document = this.printDocument1;
                 ppvDialog.FormBorderStyle = FormBorderStyle.Fixed3D;
                 ppvDialog.SetBounds(20, 20, this.Width, this.Height);
+                PrintController spausdintuvas = this.printDocument1.PrintController;
                 ppvDialog.ShowDialog();
+                this.printDocument1.PrintController = spausdintuvas;
             }
             catch (Exception exc)
             {

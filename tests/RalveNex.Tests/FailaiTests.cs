@@ -61,6 +61,8 @@ namespace RalveNex.Tests
         {
             string pdfAplankas = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             DateTime pradzia = DateTime.Now.AddSeconds(-1);
+            kaiAtsidarys<PrintPreviewDialog>(perziura => { Application.DoEvents(); perziura.Close(); });
+            form1.peržiūrėtiToolStripMenuItem.PerformClick();
             int piesta = 0;
             form1.printDocument1.PrintPage += (s, e) => piesta++;
             NumericUpDown kopijos = valdiklis<NumericUpDown>("pageCountUpDown");
