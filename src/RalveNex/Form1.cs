@@ -349,14 +349,14 @@ namespace RalveNex
 
             if (this.varza > 0 && pagalUzsakymaCheckBox.Checked == false)
             {
-                varzaTxtBox.Text = "λ=" + varza.ToString("0.00") + " W/m×k";
+                varzaTxtBox.Text = "λ=" + varza.ToString("0.000") + " W/m×k";
                 this.apskaiciuotiR();
                 rTxtBox.Text = "R=" + this.r.ToString() + " m²×K/W";
             }
             else if (this.varza > 0 && pagalUzsakymaCheckBox.Checked == true)
             {
                 kiekisTxtBox.Text = pagalUzsakymaKiekis;
-                varzaTxtBox.Text = "λ=" + varza.ToString("0.00") + " W/m×k";
+                varzaTxtBox.Text = "λ=" + varza.ToString("0.000") + " W/m×k";
             }
             else
             {
@@ -640,7 +640,7 @@ namespace RalveNex
 
                 if (this.varza > 0)
                 {
-                    varzaTxtBox.Text = "λ=" + this.varza.ToString("0.00") + " W/m×k";
+                    varzaTxtBox.Text = "λ=" + this.varza.ToString("0.000") + " W/m×k";
                     this.apskaiciuotiR();
                     rTxtBox.Text = "R=" + this.r.ToString() + " m²×K/W";
                 }

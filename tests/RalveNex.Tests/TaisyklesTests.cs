@@ -27,7 +27,7 @@ namespace RalveNex.Tests
             form1.storisComboBox.SelectedItem = "50";
             form1.varzaRtBox.Text = lambda;
 
-            Assert.Equal("λ=0.04 W/m×k", form1.varzaTxtBox.Text);
+            Assert.Equal("λ=0.035 W/m×k", form1.varzaTxtBox.Text);
             Assert.Equal("R=1.43 m²×K/W", form1.rTxtBox.Text);
 
             form1.storisComboBox.SelectedItem = "100";
