@@ -1001,7 +1001,7 @@ namespace RalveNex
 
                 foreach (var item in barcodeList.Select((value, index) => new { index, value }))
                 {
-                    if (item.value.Contains(txtBoxTeisingumuiPatikrinti))
+                    if (item.value.StartsWith(txtBoxTeisingumuiPatikrinti + ";"))
                     {
                         barcodeLine = barcodeList[item.index].Split(';');
                         if (barcodeLine != null && barcodeLine.Length > 0)

@@ -8,6 +8,12 @@ namespace RalveNex.Tests
         [Fact]
         public void BarkodasIssaugomasEtiketei()
         {
+            string kitas = "FASADINIS PAVADINIMAS;TIPAS;1000x500x10mm;Ne;Ne;4770000999999";
+            File.WriteAllLines("barcodes.bin", new[] { kitas });
+            form1.fasaduiCheckBox.Checked = true;
+            form1.fasaduiCheckBox.Checked = false;
+            Assert.Equal("", form1.barcodeRtBox.Text);
+
             prisijungti("admin");
             kaiAtsidarys<BarcodesForm>(forma =>
             {
@@ -21,7 +27,7 @@ namespace RalveNex.Tests
             form1.barkodaiToolStripMenuItem.PerformClick();
 
             Assert.Equal(1, pranesimai);
-            Assert.Equal(new[] { "PAVADINIMAS;TIPAS;1000x500x10mm;Ne;Ne;4770000123457" }, File.ReadAllLines("barcodes.bin"));
+            Assert.Equal(new[] { kitas, "PAVADINIMAS;TIPAS;1000x500x10mm;Ne;Ne;4770000123457" }, File.ReadAllLines("barcodes.bin"));
             Assert.Equal("4770000123457", form1.barcodeRtBox.Text);
             Assert.NotNull(form1.barcodePictureBox.Image);
 
