@@ -234,7 +234,7 @@ namespace RalveNex
                     saugotiToolStripMenuItem.Enabled = true;
                     Invalidate();
                     this.saveStoris();
-                    this.kiekisString(this.kiekisTxtBox);
+                    this.apskaiciuotiKieki();
                     dydisComboBox.SelectedIndex = dydisComboBox.FindStringExact(this.dydis.ToString());
 
                     string folderName = System.IO.Path.GetDirectoryName(this.openFileDialog1.FileName);
@@ -510,7 +510,10 @@ namespace RalveNex
             this.ilgis = int.Parse(dydis[0]);
             this.plotis = int.Parse(dydis[1]);
 
-            this.kiekisString(kiekisTxtBox);
+            if (pagalUzsakymaCheckBox.Checked == false)
+            {
+                this.kiekisString(kiekisTxtBox);
+            }
         }
 
         private void timer1_Tick(object sender, EventArgs e)

@@ -49,6 +49,12 @@ namespace RalveNex.Tests
 
                 failai.SelectedItem = vardas;
                 Assert.Equal("EPS 100", form1.epsTxtBox.Text);
+
+                form1.pagalUzsakymaCheckBox.Checked = true;
+                form1.meniuToolStripMenuItem.DropDownItems["saugotiToolStripMenuItem"].PerformClick();
+                form1.meniuToolStripMenuItem.DropDownItems["naujasToolStripMenuItem"].PerformClick();
+                failai.SelectedItem = vardas;
+                Assert.Equal("Kiekis: — vnt., — m², — m³", form1.kiekisTxtBox.Text);
             }
             finally
             {
