@@ -7,13 +7,9 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Globalization;
-using System.ComponentModel;
 using System.Drawing.Drawing2D;
 using BarcodeLib;
 using QRCoder;
-using System.Reflection.Emit;
-using System.Runtime.InteropServices.ComTypes;
-using System.Runtime.ConstrainedExecution;
 
 namespace RalveNex
 {
@@ -63,16 +59,6 @@ namespace RalveNex
 
         private void DrawAll(Graphics g)
         {
-            RectangleF srectf = new Rectangle(0, 0, (int)newWidth, (int)newHeight);
-            RectangleF drectf = new Rectangle(0, 0, (int)newWidth, (int)newHeight);
-
-            float fx = srectf.Width / drectf.Width;
-            float fy = srectf.Height / drectf.Height;
-
-            Pen p = new Pen(Brushes.Black, 1);
-
-            Rectangle rec = new Rectangle(0, 0, (int)newWidth, (int)newHeight);
-
             StringFormat flags = new StringFormat(StringFormatFlags.NoClip);
             StringFormat format = new StringFormat(flags);
             StringFormat formatFar = new StringFormat(flags);
@@ -193,7 +179,7 @@ namespace RalveNex
             }
             catch (Exception exc)
             {
-                MessageBox.Show(exc.Message.ToString());
+                MessageBox.Show(exc.Message);
             }
         }
 
@@ -210,7 +196,7 @@ namespace RalveNex
             }
             catch (Exception exc)
             {
-                MessageBox.Show(exc.Message.ToString());
+                MessageBox.Show(exc.Message);
             }
         }
 
@@ -235,15 +221,13 @@ namespace RalveNex
                     Invalidate();
                     this.saveStoris();
                     this.apskaiciuotiKieki();
-                    dydisComboBox.SelectedIndex = dydisComboBox.FindStringExact(this.dydis.ToString());
-
-                    string folderName = System.IO.Path.GetDirectoryName(this.openFileDialog1.FileName);
+                    dydisComboBox.SelectedIndex = dydisComboBox.FindStringExact(this.dydis);
                     failaiComboBox.SelectedIndex = 0;
                 }
             }
             catch (Exception exc)
             {
-                MessageBox.Show(exc.Message.ToString());
+                MessageBox.Show(exc.Message);
             }
         }
 
@@ -257,7 +241,7 @@ namespace RalveNex
             Invalidate();
             this.saveStoris();
             this.apskaiciuotiKieki();
-            dydisComboBox.SelectedIndex = dydisComboBox.FindStringExact(this.dydis.ToString());
+            dydisComboBox.SelectedIndex = dydisComboBox.FindStringExact(this.dydis);
 
             refreshFileList();
         }
@@ -323,7 +307,7 @@ namespace RalveNex
             }
             catch (Exception exc)
             {
-                Console.WriteLine(exc.Message.ToString());
+                Console.WriteLine(exc.Message);
             }
         }
 
@@ -332,20 +316,16 @@ namespace RalveNex
             String userinput = this.varzaRtBox.Text;
             CultureInfo currentCulture = CultureInfo.InvariantCulture;
 
-            if (System.Text.RegularExpressions.Regex.IsMatch
-                (userinput, @"^(:?[\d,]+\.)*\d+$"))
+            if (Regex.IsMatch(userinput, @"^(:?[\d,]+\.)*\d+$"))
             {
                 currentCulture = new CultureInfo("en-US");
             }
-            else if (System.Text.RegularExpressions.Regex.IsMatch
-                (userinput, @"^(:?[\d.]+,)*\d+$"))
+            else if (Regex.IsMatch(userinput, @"^(:?[\d.]+,)*\d+$"))
             {
                 currentCulture = new CultureInfo("lt-LT");
             }
 
-            NumberStyles styles;
-            styles = NumberStyles.Number;
-            double.TryParse(userinput, styles, currentCulture, out this.varza);
+            double.TryParse(userinput, NumberStyles.Number, currentCulture, out this.varza);
 
             if (this.varza > 0 && pagalUzsakymaCheckBox.Checked == false)
             {
@@ -376,20 +356,16 @@ namespace RalveNex
             String userinput = this.varzaRtBox.Text;
             CultureInfo currentCulture = CultureInfo.InvariantCulture;
 
-            if (System.Text.RegularExpressions.Regex.IsMatch
-                (userinput, @"^(:?[\d,]+\.)*\d+$"))
+            if (Regex.IsMatch(userinput, @"^(:?[\d,]+\.)*\d+$"))
             {
                 currentCulture = new CultureInfo("en-US");
             }
-            else if (System.Text.RegularExpressions.Regex.IsMatch
-                (userinput, @"^(:?[\d.]+,)*\d+$"))
+            else if (Regex.IsMatch(userinput, @"^(:?[\d.]+,)*\d+$"))
             {
                 currentCulture = new CultureInfo("lt-LT");
             }
 
-            NumberStyles styles;
-            styles = NumberStyles.Number;
-            double.TryParse(varzaRtBox.Text, styles, currentCulture, out varza);
+            double.TryParse(varzaRtBox.Text, NumberStyles.Number, currentCulture, out varza);
 
             if (this.varza > 0 && this.storisComboBox.SelectedItem != null)
             {
@@ -413,7 +389,7 @@ namespace RalveNex
             }
             catch (Exception exc)
             {
-                Console.WriteLine(exc.Message.ToString());
+                Console.WriteLine(exc.Message);
             }
         }
 
@@ -807,7 +783,7 @@ namespace RalveNex
 
         private double skaiciuotiKvadratiniusMetrus(int _ilgis, int _plotis)
         {
-            double rezultatas = 0f;
+            double rezultatas = 0;
             if (frezuotaCheckBox.Checked)
             {
                 rezultatas = (((double)_ilgis - 15) / 1000) * (((double)_plotis - 15) / 1000) * this.kiekis;
@@ -821,7 +797,7 @@ namespace RalveNex
 
         private double skaiciuotiKubiniusMetrus(int _ilgis, int _plotis, int _storis)
         {
-            double rezultatas = 0f;
+            double rezultatas = 0;
             if (frezuotaCheckBox.Checked)
             {
                 rezultatas = (((double)_ilgis - 15) / 1000) * (((double)_plotis - 15) / 1000) * (((double)_storis) / 1000) * this.kiekis;
@@ -892,7 +868,7 @@ namespace RalveNex
                     Invalidate();
                     this.saveStoris();
                     this.apskaiciuotiKieki();
-                    dydisComboBox.SelectedIndex = dydisComboBox.FindStringExact(this.dydis.ToString());
+                    dydisComboBox.SelectedIndex = dydisComboBox.FindStringExact(this.dydis);
                     failasBeExt = "";
                 }
                 else 
@@ -997,8 +973,7 @@ namespace RalveNex
         {
             if (File.Exists("barcodes.bin"))
             {
-                List<string> barcodeList = new List<string>();
-                barcodeList = File.ReadAllLines("barcodes.bin").ToList();
+                List<string> barcodeList = File.ReadAllLines("barcodes.bin").ToList();
                 string txtBoxTeisingumuiPatikrinti = $"{tipas};{eps};{dydis};{frezuota};{fasadui}";
                 string[] barcodeLine = new string[0];
 
