@@ -681,35 +681,32 @@ namespace RalveNex
             {
                 if (PasswordForm.loggedIn == true)
                 {
-                    if (PasswordForm.loggedIn == true)
-                    {
-                        this.redaguotiToolStripMenuItem.BackColor = Color.LightGray;
-                        this.editFields(true);
+                    this.redaguotiToolStripMenuItem.BackColor = Color.LightGray;
+                    this.editFields(true);
 
-                        DialogResult dialog = MessageBox.Show("Išsaugoti atliktus pakeitimus į failą?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                        if (dialog == DialogResult.Yes)
+                    DialogResult dialog = MessageBox.Show("Išsaugoti atliktus pakeitimus į failą?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    if (dialog == DialogResult.Yes)
+                    {
+                        if (fileFullPathName != "")
                         {
-                            if (fileFullPathName != "")
+                            saveChanges();
+                            if (canSave)
                             {
-                                saveChanges();
-                                if (canSave)
-                                {
-                                    load();
-                                    canSave = false;
-                                }
-                            }
-                            else
-                            {
-                                saveDialog();
-                                if (canSave)
-                                {
-                                    load();
-                                    canSave = false;
-                                }
+                                load();
+                                canSave = false;
                             }
                         }
-                        PasswordForm.loggedIn = false;
+                        else
+                        {
+                            saveDialog();
+                            if (canSave)
+                            {
+                                load();
+                                canSave = false;
+                            }
+                        }
                     }
+                    PasswordForm.loggedIn = false;
                 }
                 else
                 {
@@ -790,7 +787,7 @@ namespace RalveNex
             }
             else
             {
-                rezultatas = (((double)this.ilgis) / 1000) * (((double)_plotis) / 1000) * this.kiekis;
+                rezultatas = (((double)_ilgis) / 1000) * (((double)_plotis) / 1000) * this.kiekis;
             }
             return rezultatas;
         }
