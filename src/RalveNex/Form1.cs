@@ -966,12 +966,12 @@ namespace RalveNex
             }
         }
 
-        private void barkodasRead(string tipas, string eps, string dydis, string frezuota, string fasadui)
+        private void barkodasRead(string pavadinimas, string tipas, string dydis, string fasadui, string frezuota)
         {
             if (File.Exists("barcodes.bin"))
             {
                 List<string> barcodeList = File.ReadAllLines("barcodes.bin").ToList();
-                string txtBoxTeisingumuiPatikrinti = $"{tipas};{eps};{dydis};{frezuota};{fasadui}";
+                string txtBoxTeisingumuiPatikrinti = $"{pavadinimas};{tipas};{dydis};{fasadui};{frezuota}";
                 string[] barcodeLine = new string[0];
 
                 foreach (var item in barcodeList.Select((value, index) => new { index, value }))
