@@ -58,7 +58,7 @@ namespace RalveNex
             this.atidarytiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saugotiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.išsaugotiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.pridėtiNaująSvorįToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pridėtiNaująStorįToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.slaptažodisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.barkodaiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.peržiūrėtiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -546,7 +546,7 @@ namespace RalveNex
             this.atidarytiToolStripMenuItem,
             this.saugotiToolStripMenuItem,
             this.išsaugotiToolStripMenuItem,
-            this.pridėtiNaująSvorįToolStripMenuItem,
+            this.pridėtiNaująStorįToolStripMenuItem,
             this.slaptažodisToolStripMenuItem,
             this.barkodaiToolStripMenuItem,
             this.peržiūrėtiToolStripMenuItem});
@@ -583,12 +583,12 @@ namespace RalveNex
             this.išsaugotiToolStripMenuItem.Text = "Saugoti kaip...";
             this.išsaugotiToolStripMenuItem.Click += new System.EventHandler(this.išsaugotiToolStripMenuItem_Click);
             // 
-            // pridėtiNaująSvorįToolStripMenuItem
+            // pridėtiNaująStorįToolStripMenuItem
             // 
-            this.pridėtiNaująSvorįToolStripMenuItem.Name = "pridėtiNaująSvorįToolStripMenuItem";
-            this.pridėtiNaująSvorįToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
-            this.pridėtiNaująSvorįToolStripMenuItem.Text = "Pridėti naują storį";
-            this.pridėtiNaująSvorįToolStripMenuItem.Click += new System.EventHandler(this.pridėtiNaująSvorįToolStripMenuItem_Click);
+            this.pridėtiNaująStorįToolStripMenuItem.Name = "pridėtiNaująStorįToolStripMenuItem";
+            this.pridėtiNaująStorįToolStripMenuItem.Size = new System.Drawing.Size(191, 22);
+            this.pridėtiNaująStorįToolStripMenuItem.Text = "Pridėti naują storį";
+            this.pridėtiNaująStorįToolStripMenuItem.Click += new System.EventHandler(this.pridėtiNaująStorįToolStripMenuItem_Click);
             // 
             // slaptažodisToolStripMenuItem
             // 
@@ -892,7 +892,7 @@ namespace RalveNex
         public System.Windows.Forms.ToolStripMenuItem meniuToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem išsaugotiToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem atidarytiToolStripMenuItem;
-        public System.Windows.Forms.ToolStripMenuItem pridėtiNaująSvorįToolStripMenuItem;
+        public System.Windows.Forms.ToolStripMenuItem pridėtiNaująStorįToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem peržiūrėtiToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem printToolStripMenuItem;
         public System.Windows.Forms.RichTextBox barcodeRtBox;

@@ -345,7 +345,7 @@ namespace RalveNex
             }
         }
 
-        private void pridėtiNaująSvorįToolStripMenuItem_Click(object sender, EventArgs e)
+        private void pridėtiNaująStorįToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SvorisForm nsForm = new SvorisForm();
             nsForm.ShowDialog();

@@ -59,7 +59,7 @@ namespace RalveNex.Tests
                 forma.storisTxtBox.Text = "25";
                 forma.pridetiButton.PerformClick();
             });
-            form1.pridėtiNaująSvorįToolStripMenuItem.PerformClick();
+            form1.pridėtiNaująStorįToolStripMenuItem.PerformClick();
 
             Assert.Equal(1, pranesimai);
             Assert.Contains("25", System.IO.File.ReadAllLines("storiai.bin"));
